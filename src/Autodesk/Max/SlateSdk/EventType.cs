@@ -1,0 +1,107 @@
+namespace Autodesk.Max.SlateSdk
+{
+    /// <summary>
+    /// Members before MaxSlate take implicit values from 0, so Paint is 84. Inserting or reordering
+    /// any of them shifts every later value and breaks anything that stores or compares the raw
+    /// numbers.
+    /// </summary>
+    public enum EventType
+    {
+        None,
+        Timer,
+        MouseButtonPress,
+        MouseButtonRelease,
+        MouseButtonDblClick,
+        MouseMove,
+        Wheel,
+        KeyPress,
+        KeyRelease,
+        ActionChanged,
+        ActionHovered,
+        ActionToggled,
+        ActionTriggered,
+        Close,
+        DragEnter,
+        DragLeave,
+        DragMove,
+        Drop,
+        HoverEnter,
+        HoverLeave,
+        HoverMove,
+        SocketsConnected,
+        SocketsDisconnected,
+        GetViewComponent,
+        Show,
+        Hide,
+        WindowStateChange,
+        ActivationChange,
+        FocusIn,
+        FocusOut,
+        TabChanged,
+        TabCloseRequested,
+        TabMoved,
+        TabInserted,
+        TabRemoved,
+        TabNameChanged,
+        PropertyAdded,
+        PropertyRemoved,
+        PropertyChanged,
+        PropertyRefsConnected,
+        PropertyRefsDisconnected,
+        ModelNameChanged,
+        ModelValueChanged,
+        ModelConnectionAdded,
+        ModelConnectionRemoved,
+        ModelInserted,
+        ModelRemoved,
+        ModelMoved,
+        ModelLayoutChanged,
+        ModelMemberAdded,
+        ModelMemberRemoved,
+        ModelDependencyLoopTest,
+        ModelWillBeInstanced,
+        ModelWillBeUninstanced,
+        PoolItemActivated,
+        PoolItemCurrentChanged,
+        CommandModeChanged,
+        NodeViewTransformationChanged,
+        EdgeUpdate,
+        EdgeAdded,
+        EdgeRemoved,
+        EdgeGeometryChanged,
+        CleanUpOrphanConnection,
+        ReSyncConnection,
+        UpdateFromModel,
+        NodeViewHasChanged,
+        ItemVisibleHasChanged,
+        ItemScenePositionHasChanged,
+        ItemResized,
+        EditingFinished,
+        DelayedUpdate,
+        DelayedModelUpdate,
+        FilterMappingChange,
+        DelayedFilterUpdate,
+        SelectionChanged,
+        ViewDidLoad,
+        GroupWillOpen,
+        GroupDidOpen,
+        GroupWillClose,
+        GroupDidClose,
+        GetSocketProxy,
+        GetParentNodes,
+        GetChildNodes,
+        GetGroupNodeParent,
+        Paint,
+        /// <summary>
+        /// Fixed at 1000, well above Paint, so editor events added later stay below it without
+        /// clashing with the custom range.
+        /// </summary>
+        MaxSlate = 0x3e8,
+        /// <summary>
+        /// Custom events take values from 2000 up to MaxUser (65535). Pick them as offsets from
+        /// User so they stay clear of the editor's own values.
+        /// </summary>
+        User = 0x7d0,
+        MaxUser = 0xffff
+    }
+}
