@@ -1,0 +1,106 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization.Formatters.Binary;
+using Autodesk.Max.SlateSdk;
+using Xunit;
+
+namespace SlateSdk.Tests
+{
+    public unsafe class RuntimeTests
+    {
+        [Fact]
+        public void HandleRecordHoldsTheObjectUntilFreed()
+        {
+            Autodesk.Max.SlateSdk.Native.ValueNode native;
+            var record = (OpaqueRecord8C*)&native.Handle;
+            var node = new ValueNode(&native);
+            Module1.AllocFcHandle(record);
+            Assert.Null(Module1.GetValueNode(record));
+
+            Module1.SetValueNodeHandle(record, node);
+            Assert.Same(node, Module1.GetValueNode(record));
+
+            Module1.ReleaseFbHandle(&native.Handle);
+            Assert.Equal(0L, *(long*)record);
+            Assert.Throws<InvalidOperationException>(() => Module1.GetValueNode(record));
+        }
+
+        [Fact]
+        public void ControllerRecordRejectsAnotherType()
+        {
+            var menu = stackalloc OpaqueRecord8D[1];
+            Module1.AllocDrHandle(menu);
+            Module1.SetMenuItems(menu, new MenuItem[0]);
+
+            Assert.Throws<InvalidCastException>(() => Module1.GetControllerFromHandle((OpaqueRecord8A*)menu));
+            Module1.FreeDrHandle(menu);
+        }
+
+        [Fact]
+        public void StartupHasRunWhenTheLibraryIsLoaded()
+        {
+            Assert.True(Module1.IsStartupComplete());
+            Assert.Equal(1, Module1.ManagedStartupDepth);
+            var handlers = b.ModuleUninitializer._ModuleUninitializer.Cast<EventHandler>();
+            Assert.Contains(handlers, h => h.Method.Name == nameof(Module1.OnAppDomainUnload));
+        }
+
+        [Fact]
+        public void UnloadWorkRunsOnce()
+        {
+            Module1.OnAppDomainUnload(null, EventArgs.Empty);
+            Assert.Equal(1, Module1.UnloadStarted);
+            Assert.Equal(0, Module1.zs);
+            Assert.False(Module1.HasManagedState());
+
+            Module1.OnAppDomainUnload(null, EventArgs.Empty);
+            Assert.Equal(0, Module1.zs);
+        }
+
+        [Fact]
+        public void NestedLoadExceptionKeepsBothThroughSerialization()
+        {
+            var thrown = Assert.Throws<b.ModuleLoadExceptionHandlerException>(
+                () => Module1.ThrowNestedLoadException(new InvalidOperationException("primary"), new ArgumentException("nested")));
+            var formatter = new BinaryFormatter();
+            var stream = new MemoryStream();
+            formatter.Serialize(stream, thrown);
+            stream.Position = 0;
+
+            var copy = (b.ModuleLoadExceptionHandlerException)formatter.Deserialize(stream);
+
+            Assert.Equal("nested", copy.NestedException.Message);
+            Assert.Contains("primary", copy.ToString());
+            Assert.Contains("--- Start of nested exception ---\nSystem.ArgumentException: nested", copy.ToString());
+        }
+
+        [Fact]
+        public void OverflowedAllocationThrowsAndZeroAllocatesNothing()
+        {
+            Assert.Throws<OutOfMemoryException>(() => (IntPtr)Module1.AllocateModelPointers(null, ulong.MaxValue / 8 + 1));
+            Assert.True(Module1.AllocateModelPointers(null, 0) == null);
+        }
+
+        [Fact]
+        public void ModelArrayMovesOverlappingRangesAndReleasesItsStorage()
+        {
+            var array = stackalloc Slate.IModel*[3];
+            var models = Module1.AllocateModelPointers(null, 4);
+            for (var i = 0; i < 4; i++)
+            {
+                models[i] = (Slate.IModel*)(i + 1);
+            }
+            ((Slate.IModel***)array)[0] = models;
+            ((Slate.IModel***)array)[1] = models + 4;
+            ((Slate.IModel***)array)[2] = models + 4;
+
+            Module1.MoveModelRange((std.an*)array, models + 1, models + 4, models);
+            Assert.Equal(new long[] { 2, 3, 4, 4 }, Enumerable.Range(0, 4).Select(i => (long)models[i]));
+
+            Module1.ReleaseAnStorage((std.an*)array);
+            Assert.True(((Slate.IModel***)array)[0] == null);
+        }
+    }
+}
