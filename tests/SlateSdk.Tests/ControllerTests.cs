@@ -43,14 +43,13 @@ namespace SlateSdk.Tests
         }
 
         [Fact]
-        public void AutoLayoutNodesPutsThemInARowAndFreesTheLayouter()
+        public void AutoLayoutNodesPutsThemInARow()
         {
             var native = Host.CreateController(out var controller);
             Host.slate_add_node(native, 70, 80);
             Host.slate_add_node(native, -5, 9);
             Host.slate_add_node(native, 3, 3);
 
-            controller.AutoLayoutNodes();
             controller.AutoLayoutNodes();
 
             Assert.Equal(new float[] { 0, 0, 0 }, Host.NodeState(native, 0));

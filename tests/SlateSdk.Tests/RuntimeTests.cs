@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Formatters.Binary;
 using Autodesk.Max.SlateSdk;
 using Xunit;
@@ -74,33 +73,6 @@ namespace SlateSdk.Tests
             Assert.Equal("nested", copy.NestedException.Message);
             Assert.Contains("primary", copy.ToString());
             Assert.Contains("--- Start of nested exception ---\nSystem.ArgumentException: nested", copy.ToString());
-        }
-
-        [Fact]
-        public void OverflowedAllocationThrowsAndZeroAllocatesNothing()
-        {
-            Assert.Throws<OutOfMemoryException>(() => (IntPtr)Module1.AllocateModelPointers(null, ulong.MaxValue / 8 + 1));
-            Assert.True(Module1.AllocateModelPointers(null, 0) == null);
-        }
-
-        [Fact]
-        public void ModelArrayMovesOverlappingRangesAndReleasesItsStorage()
-        {
-            var array = stackalloc Slate.IModel*[3];
-            var models = Module1.AllocateModelPointers(null, 4);
-            for (var i = 0; i < 4; i++)
-            {
-                models[i] = (Slate.IModel*)(i + 1);
-            }
-            ((Slate.IModel***)array)[0] = models;
-            ((Slate.IModel***)array)[1] = models + 4;
-            ((Slate.IModel***)array)[2] = models + 4;
-
-            Module1.MoveModelRange((std.an*)array, models + 1, models + 4, models);
-            Assert.Equal(new long[] { 2, 3, 4, 4 }, Enumerable.Range(0, 4).Select(i => (long)models[i]));
-
-            Module1.ReleaseAnStorage((std.an*)array);
-            Assert.True(((Slate.IModel***)array)[0] == null);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using Autodesk.Max.SlateSdk;
 using Xunit;
 
