@@ -109,8 +109,9 @@ internal static partial class Module1
     internal static ulong aak;
 
     /// <summary>
-    /// zp: start-up complete. zr and zx: a shut-down is under way (cleared when it ends). zu: the
-    /// native C runtime was started here, so _cexit must run.
+    /// zp: start-up complete. zr and zx: a shut-down recorded, for the default and for another
+    /// domain, which ShouldRunManagedShutdown does not run again; RunExitCallbackAndCleanup clears
+    /// them. zu: the native C runtime was started here, so _cexit must run.
     /// </summary>
     [FixedAddressValueType]
     internal static bool zp, zr, zx, zu;
@@ -181,7 +182,6 @@ internal static partial class Module1
     /// </summary>
     internal unsafe static void ary()
     {
-        zr = true;
         RunExitCallbackAndCleanup(null);
         if (HasManagedState())
         {

@@ -234,7 +234,8 @@ namespace Slate
     }
 
     /// <summary>
-    /// A drag-and-drop event: its base Event, the drop position and the dragged data, which it does not own.
+    /// A drag-and-drop event: its base Event, the drop position and the dragged data, which it
+    /// does not own.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 24)]
     [NativeCppClass]
@@ -253,7 +254,8 @@ namespace Slate
     }
 
     /// <summary>
-    /// Lays out the nodes of one view; the module allocates its 56 bytes and the host builds it there.
+    /// Lays out the nodes of one view; the module allocates its 56 bytes and the host builds it
+    /// there.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 56)]
     [NativeCppClass]
@@ -263,7 +265,8 @@ namespace Slate
     }
 
     /// <summary>
-    /// Equal in size to the stand-in's View (sizeof(View) in SlateCore.c): zoom, offsets, shown flag and up to 16 nodes.
+    /// Equal in size to the stand-in's View (sizeof(View) in SlateCore.c): zoom, offsets, shown
+    /// flag and up to 16 nodes.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 212)]
     [NativeCppClass]

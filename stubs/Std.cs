@@ -330,28 +330,9 @@ internal static partial class Module1
         }
     }
 
-    internal unsafe static void ahh(z* i)
-    {
-        // The elements are destroyed before the storage between first and end goes back.
-        var ends = (u**)i;
-        if (ends[0] != null)
-        {
-            acg(ends[0], ends[1], (az*)i);
-            delete(ends[0], (ulong)(ends[2] - ends[0]) * 32uL);
-            ends[0] = ends[1] = ends[2] = null;
-        }
-    }
-
-    internal unsafe static void ahk(an* i)
-    {
-        var ends = (Slate.IModel***)i;
-        if (ends[0] != null)
-        {
-            delete(ends[0], (ulong)(ends[2] - ends[0]) * 8uL);
-            ends[0] = ends[1] = ends[2] = null;
-        }
-    }
-
+    /// <summary>
+    /// Releases the storage between an array's first and end pointers and empties the array.
+    /// </summary>
     internal unsafe static void agz(dp* i)
     {
         var ends = (byte**)i;
@@ -362,14 +343,21 @@ internal static partial class Module1
         }
     }
 
+    internal unsafe static void ahh(z* i)
+    {
+        // The elements are destroyed before their storage goes back.
+        acg(((u**)i)[0], ((u**)i)[1], (az*)i);
+        agz((dp*)i);
+    }
+
+    internal unsafe static void ahk(an* i)
+    {
+        agz((dp*)i);
+    }
+
     internal unsafe static void aqo(fg* i)
     {
-        var ends = (byte**)i;
-        if (ends[0] != null)
-        {
-            delete(ends[0], (ulong)(ends[2] - ends[0]));
-            ends[0] = ends[1] = ends[2] = null;
-        }
+        agz((dp*)i);
     }
 
     /// <summary>
