@@ -31,6 +31,9 @@ namespace SlateSdk.Example
         [DllImport("SlateCore")]
         static extern int slate_widget_releases(Slate.IWidget* widget);
 
+        [DllImport("SlateCore")]
+        static extern int slate_slot_events(Slate.SlotController* slotController);
+
         static Autodesk.Max.SlateSdk.Native.Controller* view;
 
         static void Main()
@@ -86,6 +89,14 @@ namespace SlateSdk.Example
             output.SetDirection(ValueNodeDirection.Direction_Out);
             Console.WriteLine("direction read back: " + Module1.atj((Slate.Model*)&values[0]));
 
+            var valueController = default(Autodesk.Max.SlateSdk.Native.ValueNodeController);
+            var hostEvent = default(Slate.Event);
+            Module1.DispatchValueNodeEvent(&valueController, &hostEvent);
+            Module1.DispatchValueNodeEvent(&valueController, &hostEvent);
+            Console.WriteLine("slot controller events: " + slate_slot_events(&valueController.SlotController));
+            Module1.ReleaseValueNodeController(&valueController);
+            Console.WriteLine("slot controller events after release: " + slate_slot_events(&valueController.SlotController));
+
             var nativeWidget = slate_widget_new();
             new IWidget(nativeWidget).Dispose();
             Console.WriteLine("widget releases after Dispose: " + slate_widget_releases(nativeWidget));
@@ -96,6 +107,11 @@ namespace SlateSdk.Example
             Console.WriteLine("string copied: " + new string(slate_string_text(&copy)));
             Slate.String.Destroy(&copy);
             Slate.String.Destroy(&text);
+
+            var drop = default(Slate.DragDropEvent);
+            drop.mimeData = (Slate.MimeData*)&hostEvent;
+            Module1.DispatchDragDropToController(view, &drop);
+            Console.WriteLine("drag-and-drop data dropped: " + (drop.mimeData == null));
 
             controller.Clear();
             Print("Clear");

@@ -26,6 +26,7 @@ typedef struct { int direction; } Model;
 typedef struct { char *text; } String;   /* Slate.String's 8 bytes */
 typedef struct { int releases; } Widget;
 typedef struct { int type; } Event;
+typedef struct { int events; } SlotController; /* within Slate.SlotController's 8 bytes */
 
 View *awh(View *v)
 {
@@ -116,6 +117,14 @@ void azp(Model *m, int direction) { m->direction = direction; }
 
 void azq(Widget *w) { w->releases++; }
 
+void ayw(SlotController *s, Event *e)
+{
+    (void)e; /* the stand-in only counts the events it takes */
+    s->events++;
+}
+
+void ayv(SlotController *s) { s->events = 0; }
+
 /* Host-side calls. */
 
 int slate_add_node(View *v, float x, float y)
@@ -160,3 +169,5 @@ const char *slate_string_text(const String *s) { return s->text; }
 Widget *slate_widget_new(void) { return calloc(1, sizeof(Widget)); }
 
 int slate_widget_releases(const Widget *w) { return w->releases; }
+
+int slate_slot_events(const SlotController *s) { return s->events; }

@@ -106,5 +106,19 @@ namespace SlateSdk.Tests
 
             Assert.Null(controller.InvokePopulateContextMenu());
         }
+
+        [Fact]
+        public void DragDropEventHasItsDataDroppedAndItsBaseEventTornDown()
+        {
+            var native = Host.CreateController(out _);
+            var evt = default(Slate.DragDropEvent);
+            *(int*)&evt.@base = 63; // the stand-in's event type
+            evt.mimeData = (Slate.MimeData*)&native;
+
+            Module1.DispatchDragDropToController(native, &evt);
+
+            Assert.True(evt.mimeData == null);
+            Assert.Equal(0L, *(long*)&evt.@base);
+        }
     }
 }

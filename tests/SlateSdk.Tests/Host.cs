@@ -32,6 +32,9 @@ namespace SlateSdk.Tests
         [DllImport("SlateCore")]
         internal static extern int slate_widget_releases(Slate.IWidget* widget);
 
+        [DllImport("SlateCore")]
+        internal static extern int slate_slot_events(Slate.SlotController* slotController);
+
         internal static Autodesk.Max.SlateSdk.Native.Controller* CreateController(out Controller controller)
         {
             var desc = default(Autodesk.Max.SlateSdk.Native.ControllerClassDesc);

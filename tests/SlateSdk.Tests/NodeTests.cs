@@ -85,5 +85,19 @@ namespace SlateSdk.Tests
             node.SetDirection(ValueNodeDirection.Direction_In);
             Assert.Equal(Slate.IModel.Direction.Direction_In, Module1.atj((Slate.Model*)&native));
         }
+
+        [Fact]
+        public void ValueNodeControllerPassesEventsToItsSlotControllerAndReleaseTearsItDown()
+        {
+            var native = default(Autodesk.Max.SlateSdk.Native.ValueNodeController);
+            var evt = default(Slate.Event);
+
+            Module1.DispatchValueNodeEvent(&native, &evt);
+            Module1.DispatchValueNodeEvent(&native, &evt);
+            Assert.Equal(2, Host.slate_slot_events(&native.SlotController));
+
+            Module1.ReleaseValueNodeController(&native);
+            Assert.Equal(0, Host.slate_slot_events(&native.SlotController));
+        }
     }
 }
