@@ -6,7 +6,7 @@ namespace SlateSdk.Tests
     public unsafe class WidgetStringTests
     {
         [Fact]
-        public void EachDisposeReleasesTheHostWidget()
+        public void DisposeReleasesTheHostWidgetOnce()
         {
             var native = Host.slate_widget_new();
             var widget = new IWidget(native);
@@ -15,7 +15,7 @@ namespace SlateSdk.Tests
             Assert.Equal(1, Host.slate_widget_releases(native));
 
             widget.Dispose();
-            Assert.Equal(2, Host.slate_widget_releases(native));
+            Assert.Equal(1, Host.slate_widget_releases(native));
         }
 
         [Fact]

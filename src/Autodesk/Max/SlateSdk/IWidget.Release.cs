@@ -3,12 +3,16 @@ namespace Autodesk.Max.SlateSdk
     public partial class IWidget
     {
         /// <summary>
-        /// Releases the wrapped host widget. It does not clear the pointer, so each Dispose
-        /// releases it again.
+        /// Releases the wrapped host widget once and clears the pointer, so a later Dispose finds
+        /// nothing to release.
         /// </summary>
         private unsafe void bhi()
         {
-            Module1.azq(unmanaged_);
+            if (unmanaged_ != null)
+            {
+                Module1.azq(unmanaged_);
+                unmanaged_ = null;
+            }
         }
     }
 }
