@@ -28,7 +28,7 @@ internal static partial class Module1
     /// Builds a controller in the block from CreateControllerObject: the host's view controller
     /// part first, then the handle record that holds the managed Controller for this block.
     /// </summary>
-    internal unsafe static Autodesk.Max.SlateSdk.Native.Controller* aek(Autodesk.Max.SlateSdk.Native.Controller* i)
+    internal unsafe static Autodesk.Max.SlateSdk.Native.Controller* ConstructController(Autodesk.Max.SlateSdk.Native.Controller* i)
     {
         awh((Slate.NodeViewController*)i);
         var handle = AllocBcHandle((OpaqueRecord8A*)&i->Handle);
@@ -36,37 +36,37 @@ internal static partial class Module1
         return i;
     }
 
-    internal unsafe static void aez(Autodesk.Max.SlateSdk.Native.Controller* i)
+    internal unsafe static void ClearController(Autodesk.Max.SlateSdk.Native.Controller* i)
     {
         azj(asy((Slate.NodeViewController*)i));
     }
 
-    internal unsafe static void afc(Autodesk.Max.SlateSdk.Native.Controller* i)
+    internal unsafe static void ZoomControllerExtents(Autodesk.Max.SlateSdk.Native.Controller* i)
     {
         azk(asy((Slate.NodeViewController*)i));
     }
 
-    internal unsafe static void agg(Autodesk.Max.SlateSdk.Native.Controller* i, float offsetX, float offsetY, float zoom)
+    internal unsafe static void SetControllerZoomAndOffset(Autodesk.Max.SlateSdk.Native.Controller* i, float offsetX, float offsetY, float zoom)
     {
         azl(asy((Slate.NodeViewController*)i), offsetX, offsetY, zoom);
     }
 
-    internal unsafe static void agh(Autodesk.Max.SlateSdk.Native.Controller* i, [MarshalAs(UnmanagedType.U1)] bool show)
+    internal unsafe static void ShowController(Autodesk.Max.SlateSdk.Native.Controller* i, [MarshalAs(UnmanagedType.U1)] bool show)
     {
         azm(asy((Slate.NodeViewController*)i), show);
     }
 
-    internal unsafe static void aga(Autodesk.Max.SlateSdk.Native.Controller* i)
+    internal unsafe static void SelectAllInController(Autodesk.Max.SlateSdk.Native.Controller* i)
     {
         azn(asy((Slate.NodeViewController*)i));
     }
 
-    internal unsafe static void agb(Autodesk.Max.SlateSdk.Native.Controller* i)
+    internal unsafe static void ClearControllerSelection(Autodesk.Max.SlateSdk.Native.Controller* i)
     {
         azo(asy((Slate.NodeViewController*)i));
     }
 
-    internal unsafe static void agc(Autodesk.Max.SlateSdk.Native.Controller* i)
+    internal unsafe static void LayOutControllerNodes(Autodesk.Max.SlateSdk.Native.Controller* i)
     {
         // The layouter's 56-byte block is owned by the dn holder from the moment it is built, so
         // DisposeNodeLayouterBlock tears it down even when the layout throws. A null allocation
@@ -86,7 +86,7 @@ internal static partial class Module1
         }
     }
 
-    internal unsafe static void aoc(Autodesk.Max.SlateSdk.Native.ValueNode* i, Slate.IModel.Direction direction)
+    internal unsafe static void SetValueNodeDirection(Autodesk.Max.SlateSdk.Native.ValueNode* i, Slate.IModel.Direction direction)
     {
         azp((Slate.Model*)i, direction);
     }

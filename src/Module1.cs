@@ -193,12 +193,12 @@ internal static partial class Module1
         var ptr = (Autodesk.Max.SlateSdk.Native.Controller*)@new(384uL);
         var flag = false;
         Autodesk.Max.SlateSdk.Native.Controller* result;
-        // If aek throws, the flag stays false and the finally frees the raw block. This way a
+        // If ConstructController throws, the flag stays false and the finally frees the raw block. This way a
         // failed construction never leaks memory. A null allocation skips construction and returns
         // null.
         try
         {
-            result = (ptr != null) ? aek(ptr) : null;
+            result = (ptr != null) ? ConstructController(ptr) : null;
             flag = true;
         }
         finally
@@ -214,9 +214,9 @@ internal static partial class Module1
         return (Slate.Object*)result;
     }
 
-    internal unsafe static void DisposeController(Autodesk.Max.SlateSdk.Native.Controller* i)
+    internal unsafe static void AutoLayoutControllerNodes(Autodesk.Max.SlateSdk.Native.Controller* i)
     {
-        agc(i);
+        LayOutControllerNodes(i);
     }
 
     internal unsafe static void DispatchDragDropToController(Autodesk.Max.SlateSdk.Native.Controller* i, Slate.DragDropEvent* evt)

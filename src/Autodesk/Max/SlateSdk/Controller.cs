@@ -18,19 +18,17 @@ namespace Autodesk.Max.SlateSdk
 
         public unsafe void Clear()
         {
-            Module1.aez(GetUnmanaged());
+            Module1.ClearController(GetUnmanaged());
         }
 
         public unsafe void AutoLayoutNodes()
         {
-            // AutoLayoutNodes forwards to Module1.DisposeController; the call's name is used here
-            // as it stands.
-            Module1.DisposeController(GetUnmanaged());
+            Module1.AutoLayoutControllerNodes(GetUnmanaged());
         }
 
         public unsafe void ZoomExtents()
         {
-            Module1.afc(GetUnmanaged());
+            Module1.ZoomControllerExtents(GetUnmanaged());
         }
 
         /// <summary>
@@ -38,22 +36,22 @@ namespace Autodesk.Max.SlateSdk
         /// </summary>
         public unsafe void SetZoomAndOffset(float offsetX, float offsetY, float zoom)
         {
-            Module1.agg(GetUnmanaged(), offsetX, offsetY, zoom);
+            Module1.SetControllerZoomAndOffset(GetUnmanaged(), offsetX, offsetY, zoom);
         }
 
         public unsafe void Show([MarshalAs(UnmanagedType.U1)] bool show)
         {
-            Module1.agh(GetUnmanaged(), show);
+            Module1.ShowController(GetUnmanaged(), show);
         }
 
         public unsafe void SelectAll()
         {
-            Module1.aga(GetUnmanaged());
+            Module1.SelectAllInController(GetUnmanaged());
         }
 
         public unsafe void ClearSelection()
         {
-            Module1.agb(GetUnmanaged());
+            Module1.ClearControllerSelection(GetUnmanaged());
         }
 
         #region events

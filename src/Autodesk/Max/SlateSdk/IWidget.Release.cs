@@ -6,7 +6,7 @@ namespace Autodesk.Max.SlateSdk
         /// Releases the wrapped host widget once and clears the pointer, so a later Dispose finds
         /// nothing to release.
         /// </summary>
-        private unsafe void bhi()
+        private unsafe void ReleaseWidget()
         {
             if (unmanaged_ != null)
             {

@@ -6,7 +6,7 @@ namespace Autodesk.Max.SlateSdk
     public partial class IWidget : IDisposable
     {
         /// <summary>
-        /// Native widget pointer; dispose releases it through bhi.
+        /// Native widget pointer; dispose releases it through ReleaseWidget.
         /// </summary>
         private unsafe Slate.IWidget* unmanaged_;
 
@@ -24,14 +24,14 @@ namespace Autodesk.Max.SlateSdk
         {
             if (A_0)
             {
-                bhi();
+                ReleaseWidget();
             }
         }
 
         public void Dispose()
         {
             Dispose(true);
-            // Dispose does not guard against a second call, so bhi runs again each time.
+            // Dispose does not guard against a second call, so ReleaseWidget runs again each time.
             GC.SuppressFinalize(this);
         }
         #endregion

@@ -19,7 +19,7 @@ namespace Autodesk.Max.SlateSdk
         {
             // The managed direction enum is cast straight to the native one, so both must keep
             // matching numeric values.
-            Module1.aoc(GetUnmanaged(), (Slate.IModel.Direction)direction);
+            Module1.SetValueNodeDirection(GetUnmanaged(), (Slate.IModel.Direction)direction);
         }
         
         /// <summary>
