@@ -31,7 +31,7 @@ internal static partial class Module1
     internal unsafe static Autodesk.Max.SlateSdk.Native.Controller* ConstructController(Autodesk.Max.SlateSdk.Native.Controller* i)
     {
         awh((Slate.NodeViewController*)i);
-        var handle = AllocBcHandle((OpaqueRecord8A*)&i->Handle);
+        var handle = AllocControllerHandle((ControllerHandleRecord*)&i->Handle);
         SetControllerHandle(handle, new Autodesk.Max.SlateSdk.Controller(i));
         return i;
     }

@@ -98,11 +98,11 @@ internal static partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static OpaqueRecord8B* SetSchematicNodeHandle(OpaqueRecord8B* i, Autodesk.Max.SlateSdk.SchematicNode t)
+    internal unsafe static SchematicNodeHandleRecord* SetSchematicNodeHandle(SchematicNodeHandleRecord* i, Autodesk.Max.SlateSdk.SchematicNode t)
     {
         // The first 8 bytes of the record hold a GCHandle in IntPtr form, created by
-        // AllocBaHandle. Replacing Target re-points the same handle without allocating a new one.
-        // If the slot is 0 because the handle was already freed, the conversion throws
+        // AllocSchematicNodeHandle. Replacing Target re-points the same handle without allocating a
+        // new one. If the slot is 0 because the handle was already freed, the conversion throws
         // InvalidOperationException.
         var gCHandle = (GCHandle)new IntPtr(*(long*)i);
         gCHandle.Target = t;
@@ -111,10 +111,10 @@ internal static partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static OpaqueRecord8A* SetControllerHandle(OpaqueRecord8A* i, Autodesk.Max.SlateSdk.Controller t)
+    internal unsafe static ControllerHandleRecord* SetControllerHandle(ControllerHandleRecord* i, Autodesk.Max.SlateSdk.Controller t)
     {
-        // The slot must hold a live handle from AllocBcHandle. A slot already zeroed by
-        // FreeBcHandle makes the conversion throw.
+        // The slot must hold a live handle from AllocControllerHandle. A slot already zeroed by
+        // FreeControllerHandle makes the conversion throw.
         var gCHandle = (GCHandle)new IntPtr(*(long*)i);
         gCHandle.Target = t;
         return i;
@@ -181,9 +181,9 @@ internal static partial class Module1
         lj = GUID_NULL;
     }
 
-    internal unsafe static void ReleaseAmHandle(Autodesk.Max.SlateSdk.Native.NativeHandleA* i)
+    internal unsafe static void ReleaseNativeControllerHandle(Autodesk.Max.SlateSdk.Native.ControllerHandle* i)
     {
-        FreeBcHandle((OpaqueRecord8A*)i);
+        FreeControllerHandle((ControllerHandleRecord*)i);
     }
 
     internal unsafe static Slate.Object* CreateControllerObject(Autodesk.Max.SlateSdk.Native.ControllerClassDesc* i, [MarshalAs(UnmanagedType.U1)] bool loading)
@@ -265,7 +265,7 @@ internal static partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void FreeDrHandle(OpaqueRecord8D* i)
+    internal unsafe static void FreeMenuItemsHandle(MenuItemsHandleRecord* i)
     {
         // After Free, the slot is zeroed. Freeing again, or reading through the slot, then throws
         // on the zero conversion instead of touching a stale handle.
@@ -276,7 +276,7 @@ internal static partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal unsafe static OpaqueRecord8D* AllocDrHandle(OpaqueRecord8D* i)
+    internal unsafe static MenuItemsHandleRecord* AllocMenuItemsHandle(MenuItemsHandleRecord* i)
     {
         // The handle starts with a null target and is filled later by a Set... call. The IntPtr is
         // written into the record's first 8 bytes so native code can carry it around as plain
@@ -288,9 +288,9 @@ internal static partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void FreeBcHandle(OpaqueRecord8A* i)
+    internal unsafe static void FreeControllerHandle(ControllerHandleRecord* i)
     {
-        // Same free-then-zero rule as FreeDrHandle, applied to the controller record.
+        // Same free-then-zero rule as FreeMenuItemsHandle, applied to the controller record.
         var gCHandle = (GCHandle)new IntPtr(*(long*)i);
         gCHandle.Free();
         *(long*)i = 0L;
@@ -298,7 +298,7 @@ internal static partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal unsafe static OpaqueRecord8A* AllocBcHandle(OpaqueRecord8A* i)
+    internal unsafe static ControllerHandleRecord* AllocControllerHandle(ControllerHandleRecord* i)
     {
         // The handle starts empty. SetControllerHandle fills it later.
         IntPtr value = (IntPtr)GCHandle.Alloc(null);
@@ -328,7 +328,7 @@ internal static partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static Autodesk.Max.SlateSdk.Controller GetControllerFromHandle(OpaqueRecord8A* i)
+    internal unsafe static Autodesk.Max.SlateSdk.Controller GetControllerFromHandle(ControllerHandleRecord* i)
     {
         // Returns null if no controller was set yet. A target of another type throws
         // InvalidCastException.
@@ -445,9 +445,9 @@ internal static partial class Module1
         ow = GUID_NULL;
     }
 
-    internal unsafe static void ReleaseAlHandle(Autodesk.Max.SlateSdk.Native.NativeHandleB* i)
+    internal unsafe static void ReleaseNativeSchematicNodeHandle(Autodesk.Max.SlateSdk.Native.SchematicNodeHandle* i)
     {
-        FreeBaHandle((OpaqueRecord8B*)i);
+        FreeSchematicNodeHandle((SchematicNodeHandleRecord*)i);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -465,7 +465,7 @@ internal static partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void FreeBaHandle(OpaqueRecord8B* i)
+    internal unsafe static void FreeSchematicNodeHandle(SchematicNodeHandleRecord* i)
     {
         // Frees the schematic-node handle and zeroes the slot, so later access fails loudly
         // instead of reading a stale handle.
@@ -476,7 +476,7 @@ internal static partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal unsafe static OpaqueRecord8B* AllocBaHandle(OpaqueRecord8B* i)
+    internal unsafe static SchematicNodeHandleRecord* AllocSchematicNodeHandle(SchematicNodeHandleRecord* i)
     {
         // The handle starts empty. SetSchematicNodeHandle gives it a target.
         IntPtr value = (IntPtr)GCHandle.Alloc(null);
@@ -490,7 +490,7 @@ internal static partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static IEnumerable<Autodesk.Max.SlateSdk.MenuItem> GetMenuItems(OpaqueRecord8D* i)
+    internal unsafe static IEnumerable<Autodesk.Max.SlateSdk.MenuItem> GetMenuItems(MenuItemsHandleRecord* i)
     {
         // The stored object must implement IEnumerable<MenuItem>, or the cast throws. An unset
         // handle yields null.
@@ -500,7 +500,7 @@ internal static partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static OpaqueRecord8D* SetMenuItems(OpaqueRecord8D* i, IEnumerable<Autodesk.Max.SlateSdk.MenuItem> t)
+    internal unsafe static MenuItemsHandleRecord* SetMenuItems(MenuItemsHandleRecord* i, IEnumerable<Autodesk.Max.SlateSdk.MenuItem> t)
     {
         var gCHandle = (GCHandle)new IntPtr(*(long*)i);
         gCHandle.Target = t;
@@ -508,7 +508,7 @@ internal static partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static Autodesk.Max.SlateSdk.SchematicNode GetSchematicNode(OpaqueRecord8B* i)
+    internal unsafe static Autodesk.Max.SlateSdk.SchematicNode GetSchematicNode(SchematicNodeHandleRecord* i)
     {
         // Returns null before SetSchematicNodeHandle has run.
         var gCHandle = (GCHandle)new IntPtr(*(long*)i);
@@ -520,9 +520,9 @@ internal static partial class Module1
         to = GUID_NULL;
     }
 
-    internal unsafe static void ReleaseFbHandle(Autodesk.Max.SlateSdk.Native.NativeHandleC* i)
+    internal unsafe static void ReleaseNativeValueNodeHandle(Autodesk.Max.SlateSdk.Native.ValueNodeHandle* i)
     {
-        FreeFcHandle((OpaqueRecord8C*)i);
+        FreeValueNodeHandle((ValueNodeHandleRecord*)i);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -547,7 +547,7 @@ internal static partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void FreeFcHandle(OpaqueRecord8C* i)
+    internal unsafe static void FreeValueNodeHandle(ValueNodeHandleRecord* i)
     {
         // Frees the value-node handle and zeroes the slot.
         var gCHandle = (GCHandle)new IntPtr(*(long*)i);
@@ -557,7 +557,7 @@ internal static partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal unsafe static OpaqueRecord8C* AllocFcHandle(OpaqueRecord8C* i)
+    internal unsafe static ValueNodeHandleRecord* AllocValueNodeHandle(ValueNodeHandleRecord* i)
     {
         // The handle starts empty. SetValueNodeHandle gives it a target.
         IntPtr value = (IntPtr)GCHandle.Alloc(null);
@@ -566,7 +566,7 @@ internal static partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static Autodesk.Max.SlateSdk.ValueNode GetValueNode(OpaqueRecord8C* i)
+    internal unsafe static Autodesk.Max.SlateSdk.ValueNode GetValueNode(ValueNodeHandleRecord* i)
     {
         // Returns null before SetValueNodeHandle has run, and throws InvalidCastException for a
         // target of another type.
@@ -601,7 +601,7 @@ internal static partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static OpaqueRecord8C* SetValueNodeHandle(OpaqueRecord8C* i, Autodesk.Max.SlateSdk.ValueNode t)
+    internal unsafe static ValueNodeHandleRecord* SetValueNodeHandle(ValueNodeHandleRecord* i, Autodesk.Max.SlateSdk.ValueNode t)
     {
         var gCHandle = (GCHandle)new IntPtr(*(long*)i);
         gCHandle.Target = t;
@@ -725,7 +725,7 @@ internal static partial class Module1
     internal unsafe static void FailAppDomainInit(LanguageSupport* i)
     {
         // The message is stored first so the failure raised from arh carries this text.
-        SetModuleFailureMessage((OpaqueRecord8E*)i, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        SetModuleFailureMessage((FailureMessageHandleRecord*)i, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         arh();
     }
 
@@ -734,7 +734,7 @@ internal static partial class Module1
     internal unsafe static void FailUnloadRegistration(LanguageSupport* i)
     {
         // The message is stored before registering, so a failure during registration reports it.
-        SetModuleFailureMessage((OpaqueRecord8E*)i, "The C++ module failed to load during registration for the unload events.\n");
+        SetModuleFailureMessage((FailureMessageHandleRecord*)i, "The C++ module failed to load during registration for the unload events.\n");
         RegisterUninitializer(OnAppDomainUnload);
     }
 
@@ -815,7 +815,7 @@ internal static partial class Module1
     {
         // The handle is allocated before anything is stored, because SetModuleFailureMessage
         // expects a live handle in the first 8 bytes.
-        AllocFhHandle((OpaqueRecord8E*)i);
+        AllocFailureMessageHandle((FailureMessageHandleRecord*)i);
         return i;
     }
 
@@ -824,7 +824,7 @@ internal static partial class Module1
     {
         // Must pair with the allocation in AsLanguageSupportPointer. Calling it twice throws,
         // because the slot is zeroed after the first call.
-        FreeFhHandle((OpaqueRecord8E*)i);
+        FreeFailureMessageHandle((FailureMessageHandleRecord*)i);
     }
 
     [SecurityCritical]
@@ -841,7 +841,7 @@ internal static partial class Module1
         {
             // The message is stored before any work that can fail, so the catch below can report
             // it through GetModuleFailureMessage.
-            SetModuleFailureMessage((OpaqueRecord8E*)i, "The C++ module failed to load.\n");
+            SetModuleFailureMessage((FailureMessageHandleRecord*)i, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
@@ -865,12 +865,12 @@ internal static partial class Module1
                 FinishThreadDetach(i, ex);
             }
 
-            ThrowModuleLoadException(GetModuleFailureMessage((OpaqueRecord8E*)i), ex);
+            ThrowModuleLoadException(GetModuleFailureMessage((FailureMessageHandleRecord*)i), ex);
         }
     }
 
     [SecuritySafeCritical]
-    internal unsafe static string GetModuleFailureMessage(OpaqueRecord8E* i)
+    internal unsafe static string GetModuleFailureMessage(FailureMessageHandleRecord* i)
     {
         // The target must be a string set by SetModuleFailureMessage. An unset handle yields null.
         var gCHandle = (GCHandle)new IntPtr(*(long*)i);
@@ -879,7 +879,7 @@ internal static partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static OpaqueRecord8E* SetModuleFailureMessage(OpaqueRecord8E* i, string t)
+    internal unsafe static FailureMessageHandleRecord* SetModuleFailureMessage(FailureMessageHandleRecord* i, string t)
     {
         // Overwrites any earlier message. Only the last message set before a failure gets
         // reported.
@@ -890,7 +890,7 @@ internal static partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static void FreeFhHandle(OpaqueRecord8E* i)
+    internal unsafe static void FreeFailureMessageHandle(FailureMessageHandleRecord* i)
     {
         // Releases the handle behind the failure message. After this, GetModuleFailureMessage on
         // the same record throws.
@@ -901,7 +901,7 @@ internal static partial class Module1
 
     [SecuritySafeCritical]
     [DebuggerStepThrough]
-    internal unsafe static OpaqueRecord8E* AllocFhHandle(OpaqueRecord8E* i)
+    internal unsafe static FailureMessageHandleRecord* AllocFailureMessageHandle(FailureMessageHandleRecord* i)
     {
         // AsLanguageSupportPointer depends on this to give the record a handle before any message
         // is stored in it.

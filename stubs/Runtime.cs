@@ -12,35 +12,35 @@ using System.Threading;
 /// </summary>
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct OpaqueRecord8A
+internal struct ControllerHandleRecord
 {
     private long instance;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct OpaqueRecord8B
+internal struct SchematicNodeHandleRecord
 {
     private long instance;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct OpaqueRecord8C
+internal struct ValueNodeHandleRecord
 {
     private long instance;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct OpaqueRecord8D
+internal struct MenuItemsHandleRecord
 {
     private long instance;
 }
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct OpaqueRecord8E
+internal struct FailureMessageHandleRecord
 {
     private long instance;
 }
@@ -52,7 +52,7 @@ internal struct OpaqueRecord8E
 [NativeCppClass]
 internal struct LanguageSupport
 {
-    private OpaqueRecord8E message;
+    private FailureMessageHandleRecord message;
 }
 
 /// <summary>

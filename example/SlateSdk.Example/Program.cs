@@ -42,7 +42,7 @@ namespace SlateSdk.Example
 
             var desc = default(Autodesk.Max.SlateSdk.Native.ControllerClassDesc);
             view = (Autodesk.Max.SlateSdk.Native.Controller*)Module1.CreateControllerObject(&desc, false);
-            var controller = Module1.GetControllerFromHandle((OpaqueRecord8A*)&view->Handle);
+            var controller = Module1.GetControllerFromHandle((ControllerHandleRecord*)&view->Handle);
             slate_add_node(view, 40, 30);
             slate_add_node(view, 440, 230);
             slate_add_node(view, 240, 630);

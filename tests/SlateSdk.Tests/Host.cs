@@ -39,7 +39,7 @@ namespace SlateSdk.Tests
         {
             var desc = default(Autodesk.Max.SlateSdk.Native.ControllerClassDesc);
             var native = (Autodesk.Max.SlateSdk.Native.Controller*)Module1.CreateControllerObject(&desc, false);
-            controller = Module1.GetControllerFromHandle((OpaqueRecord8A*)&native->Handle);
+            controller = Module1.GetControllerFromHandle((ControllerHandleRecord*)&native->Handle);
             return native;
         }
 

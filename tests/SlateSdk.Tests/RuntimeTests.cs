@@ -13,15 +13,15 @@ namespace SlateSdk.Tests
         public void HandleRecordHoldsTheObjectUntilFreed()
         {
             Autodesk.Max.SlateSdk.Native.ValueNode native;
-            var record = (OpaqueRecord8C*)&native.Handle;
+            var record = (ValueNodeHandleRecord*)&native.Handle;
             var node = new ValueNode(&native);
-            Module1.AllocFcHandle(record);
+            Module1.AllocValueNodeHandle(record);
             Assert.Null(Module1.GetValueNode(record));
 
             Module1.SetValueNodeHandle(record, node);
             Assert.Same(node, Module1.GetValueNode(record));
 
-            Module1.ReleaseFbHandle(&native.Handle);
+            Module1.ReleaseNativeValueNodeHandle(&native.Handle);
             Assert.Equal(0L, *(long*)record);
             Assert.Throws<InvalidOperationException>(() => Module1.GetValueNode(record));
         }
@@ -29,12 +29,12 @@ namespace SlateSdk.Tests
         [Fact]
         public void ControllerRecordRejectsAnotherType()
         {
-            var menu = stackalloc OpaqueRecord8D[1];
-            Module1.AllocDrHandle(menu);
+            var menu = stackalloc MenuItemsHandleRecord[1];
+            Module1.AllocMenuItemsHandle(menu);
             Module1.SetMenuItems(menu, new MenuItem[0]);
 
-            Assert.Throws<InvalidCastException>(() => Module1.GetControllerFromHandle((OpaqueRecord8A*)menu));
-            Module1.FreeDrHandle(menu);
+            Assert.Throws<InvalidCastException>(() => Module1.GetControllerFromHandle((ControllerHandleRecord*)menu));
+            Module1.FreeMenuItemsHandle(menu);
         }
 
         [Fact]

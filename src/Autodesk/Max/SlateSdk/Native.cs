@@ -12,7 +12,7 @@ namespace Autodesk.Max.SlateSdk.Native
     public unsafe struct Controller
     {
         internal Slate.NodeViewController NodeViewController;
-        internal NativeHandleA Handle;
+        internal ControllerHandle Handle;
     }
 
     /// <summary>
@@ -24,7 +24,7 @@ namespace Autodesk.Max.SlateSdk.Native
     public unsafe struct SchematicNode
     {
         internal Slate.Model Model;
-        internal NativeHandleB Handle;
+        internal SchematicNodeHandle Handle;
     }
 
     /// <summary>
@@ -36,29 +36,30 @@ namespace Autodesk.Max.SlateSdk.Native
     public unsafe struct ValueNode
     {
         internal Slate.ConnectableModel Model;
-        internal NativeHandleC Handle;
+        internal ValueNodeHandle Handle;
     }
 
     /// <summary>
-    /// Records of a GCHandle in IntPtr form, the same records as OpaqueRecord8A, 8B and 8C.
+    /// Records of a GCHandle in IntPtr form, the same records as ControllerHandleRecord,
+    /// SchematicNodeHandleRecord and ValueNodeHandleRecord.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Size = 8, CharSet = CharSet.Ansi)]
     [NativeCppClass]
-    public struct NativeHandleA
+    public struct ControllerHandle
     {
         private long instance;
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 8, CharSet = CharSet.Ansi)]
     [NativeCppClass]
-    public struct NativeHandleB
+    public struct SchematicNodeHandle
     {
         private long instance;
     }
 
     [StructLayout(LayoutKind.Sequential, Size = 8, CharSet = CharSet.Ansi)]
     [NativeCppClass]
-    public struct NativeHandleC
+    public struct ValueNodeHandle
     {
         private long instance;
     }
