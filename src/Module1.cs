@@ -70,7 +70,7 @@ internal static partial class Module1
     [SecurityCritical]
     public static extern unsafe void* EncodePointer(void* _Ptr);
 
-    internal static void ResetGuidGp()
+    internal static void ResetGpGuid()
     {
         // Resets the identifier to the null GUID. The Reset...Guid methods below all follow this
         // pattern.
@@ -141,17 +141,17 @@ internal static partial class Module1
         ulong num = _Count * 32;
         // Each allocator here guards the multiply before using it. 576460752303423487 is
         // ulong.MaxValue / 32, so the largest accepted count gives 576460752303423487 * 32 =
-        // 18446744073709551584 bytes, which still fits. Any larger count would wrap, so acl
-        // receives ulong.MaxValue instead of the wrapped product. Requests of 4096 bytes or more
-        // also go through acl, a count of zero returns null without allocating, and everything
-        // else uses @new.
-        void* ptr = (_Count > 576460752303423487uL) ? acl(ulong.MaxValue) : ((num >= 4096) ? acl(num) : ((num == 0) ? null : @new(num)));
+        // 18446744073709551584 bytes, which still fits. Any larger count would wrap, so
+        // AllocateLargeBlock receives ulong.MaxValue instead of the wrapped product. Requests of
+        // 4096 bytes or more also go through AllocateLargeBlock, a count of zero returns null
+        // without allocating, and everything else uses @new.
+        void* ptr = (_Count > 576460752303423487uL) ? AllocateLargeBlock(ulong.MaxValue) : ((num >= 4096) ? AllocateLargeBlock(num) : ((num == 0) ? null : @new(num)));
         return (u*)ptr;
     }
 
     internal unsafe static void CopyUnitRange(z* i, u* _First, u* _Last)
     {
-        acg(_First, _Last, (az*)i);
+        DestroyUnitRange(_First, _Last, (az*)i);
     }
 
     internal unsafe static void FreeNodeAw(aw* _Al, au* _Ptr)
@@ -167,7 +167,7 @@ internal static partial class Module1
         // 384307168202282325 is ulong.MaxValue / 48. For example, 384307168202282325 * 48 =
         // 18446744073709551600 fits in 64 bits, and one more element would overflow. Blocks from
         // here are 48 bytes per element, which is the size FreeNodeAw passes to delete.
-        void* ptr = (_Count > 384307168202282325uL) ? acl(ulong.MaxValue) : ((num >= 4096) ? acl(num) : ((num == 0) ? null : @new(num)));
+        void* ptr = (_Count > 384307168202282325uL) ? AllocateLargeBlock(ulong.MaxValue) : ((num >= 4096) ? AllocateLargeBlock(num) : ((num == 0) ? null : @new(num)));
         return (au*)ptr;
     }
 
@@ -193,9 +193,9 @@ internal static partial class Module1
         var ptr = (Autodesk.Max.SlateSdk.Native.Controller*)@new(384uL);
         var flag = false;
         Autodesk.Max.SlateSdk.Native.Controller* result;
-        // If ConstructController throws, the flag stays false and the finally frees the raw block. This way a
-        // failed construction never leaks memory. A null allocation skips construction and returns
-        // null.
+        // If ConstructController throws, the flag stays false and the finally frees the raw block.
+        // This way a failed construction never leaks memory. A null allocation skips construction
+        // and returns null.
         try
         {
             result = (ptr != null) ? ConstructController(ptr) : null;
@@ -221,9 +221,9 @@ internal static partial class Module1
 
     internal unsafe static void DispatchDragDropToController(Autodesk.Max.SlateSdk.Native.Controller* i, Slate.DragDropEvent* evt)
     {
-        // afk runs on the event before awc receives it as a base Event. The controller argument is
-        // not used.
-        afk(evt);
+        // DestroyDragDropEvent runs on the event before awc receives it as a base Event. The
+        // controller argument is not used.
+        DestroyDragDropEvent(evt);
         awc((Slate.Event*)evt);
     }
 
@@ -231,7 +231,7 @@ internal static partial class Module1
     {
         // Same steps as DispatchDragDropToController. The controller argument is unused here as
         // well.
-        afk(evt);
+        DestroyDragDropEvent(evt);
         awc((Slate.Event*)evt);
     }
 
@@ -255,12 +255,12 @@ internal static partial class Module1
 
     internal unsafe static void ReleaseDpStorage(dp* i)
     {
-        agz(i);
+        ReleaseArrayStorage(i);
     }
 
     internal unsafe static void ReleaseZStorage(z* i)
     {
-        ahh(i);
+        ReleaseUnitArray(i);
     }
 
     [SecurityCritical]
@@ -308,7 +308,7 @@ internal static partial class Module1
 
     internal unsafe static void ReleaseAnStorage(an* i)
     {
-        ahk(i);
+        ReleaseModelArray(i);
     }
 
     internal unsafe static void ReleaseDsStorage(ds* i)
@@ -364,7 +364,7 @@ internal static partial class Module1
 
     internal unsafe static void MoveModelRange(an* i, Slate.IModel** _First, Slate.IModel** _Last, Slate.IModel** _Dest)
     {
-        ajb(_First, _Last, _Dest, (bd*)i);
+        MoveModelPointers(_First, _Last, _Dest, (bd*)i);
     }
 
     internal unsafe static Slate.IModel** AllocateModelPointers(bd* i, ulong _Count)
@@ -373,7 +373,7 @@ internal static partial class Module1
         // 2305843009213693951 is ulong.MaxValue / 8, one 8-byte pointer per element.
         // 2305843009213693951 * 8 = 18446744073709551608 is the largest byte count that avoids
         // overflow.
-        void* ptr = (_Count > 2305843009213693951uL) ? acl(ulong.MaxValue) : ((num >= 4096) ? acl(num) : ((num == 0) ? null : @new(num)));
+        void* ptr = (_Count > 2305843009213693951uL) ? AllocateLargeBlock(ulong.MaxValue) : ((num >= 4096) ? AllocateLargeBlock(num) : ((num == 0) ? null : @new(num)));
         return (Slate.IModel**)ptr;
     }
 
@@ -391,7 +391,7 @@ internal static partial class Module1
         // 9223372036854775807 is ulong.MaxValue / 2 for 2-byte chars. The largest accepted count
         // gives 18446744073709551614 bytes. Zero chars returns null, so callers must not write a
         // terminator into an empty request.
-        void* ptr = (_Count > 9223372036854775807uL) ? acl(ulong.MaxValue) : ((num >= 4096) ? acl(num) : ((num == 0) ? null : @new(num)));
+        void* ptr = (_Count > 9223372036854775807uL) ? AllocateLargeBlock(ulong.MaxValue) : ((num >= 4096) ? AllocateLargeBlock(num) : ((num == 0) ? null : @new(num)));
         return (char*)ptr;
     }
 
@@ -401,7 +401,7 @@ internal static partial class Module1
         // 461168601842738790 is ulong.MaxValue / 40. 461168601842738790 * 40 =
         // 18446744073709551600. The 40-byte element size matches the size FreeEiBlock passes to
         // delete.
-        void* ptr = (_Count > 461168601842738790uL) ? acl(ulong.MaxValue) : ((num >= 4096) ? acl(num) : ((num == 0) ? null : @new(num)));
+        void* ptr = (_Count > 461168601842738790uL) ? AllocateLargeBlock(ulong.MaxValue) : ((num >= 4096) ? AllocateLargeBlock(num) : ((num == 0) ? null : @new(num)));
         return (dv*)ptr;
     }
 
@@ -410,7 +410,7 @@ internal static partial class Module1
         ulong num = _Count * 32;
         // 576460752303423487 is ulong.MaxValue / 32, the same limit as AllocateUnitArray because
         // the element size is also 32.
-        void* ptr = (_Count > 576460752303423487uL) ? acl(ulong.MaxValue) : ((num >= 4096) ? acl(num) : ((num == 0) ? null : @new(num)));
+        void* ptr = (_Count > 576460752303423487uL) ? AllocateLargeBlock(ulong.MaxValue) : ((num >= 4096) ? AllocateLargeBlock(num) : ((num == 0) ? null : @new(num)));
         return (ef*)ptr;
     }
 
@@ -427,7 +427,7 @@ internal static partial class Module1
         // 177372539170284150 is ulong.MaxValue / 104, and 177372539170284150 * 104 =
         // 18446744073709551600. The 104-byte stride must stay equal to the native size of
         // SearchItemModel, or indexing into the block goes wrong.
-        void* ptr = (_Count > 177372539170284150uL) ? acl(ulong.MaxValue) : ((num >= 4096) ? acl(num) : ((num == 0) ? null : @new(num)));
+        void* ptr = (_Count > 177372539170284150uL) ? AllocateLargeBlock(ulong.MaxValue) : ((num >= 4096) ? AllocateLargeBlock(num) : ((num == 0) ? null : @new(num)));
         return (Autodesk.Max.SlateSdk.Native.SearchItemModel*)ptr;
     }
 
@@ -436,7 +436,7 @@ internal static partial class Module1
         ulong num = _Count * 24;
         // 768614336404564650 is ulong.MaxValue / 24, and 768614336404564650 * 24 =
         // 18446744073709551600.
-        void* ptr = (_Count > 768614336404564650uL) ? acl(ulong.MaxValue) : ((num >= 4096) ? acl(num) : ((num == 0) ? null : @new(num)));
+        void* ptr = (_Count > 768614336404564650uL) ? AllocateLargeBlock(ulong.MaxValue) : ((num >= 4096) ? AllocateLargeBlock(num) : ((num == 0) ? null : @new(num)));
         return (eh*)ptr;
     }
 
@@ -615,7 +615,7 @@ internal static partial class Module1
 
     internal unsafe static void ReleaseFgStorage(fg* i)
     {
-        aqo(i);
+        ReleaseFgArray(i);
     }
 
     internal static void ThrowNestedLoadException(Exception innerException, Exception nestedException)
@@ -662,10 +662,11 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool ShouldRunManagedShutdown()
     {
-        // True when ard() holds and zr is clear, or when are() holds, zx is clear and native
-        // start-up has not been initialized. Both branches require their flag to be false, so a
-        // shutdown already recorded by that flag is not run twice.
-        return (ard() && !zr) || (are() && !zx && __scrt_current_native_startup_state == __scrt_native_startup_state.__scrt_native_startup_not_initialized);
+        // True when IsDefaultDomain() holds and DefaultDomainShutdownDone is clear, or when
+        // IsNonDefaultDomain() holds, OtherDomainShutdownDone is clear and native start-up has not
+        // been initialized. Both branches require their flag to be false, so a shutdown already
+        // recorded by that flag is not run twice.
+        return (IsDefaultDomain() && !DefaultDomainShutdownDone) || (IsNonDefaultDomain() && !OtherDomainShutdownDone && __scrt_current_native_startup_state == __scrt_native_startup_state.__scrt_native_startup_not_initialized);
     }
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -675,7 +676,7 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsStartupComplete()
     {
-        return zp;
+        return StartupComplete;
     }
 
     [DllImport("SlateCore", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
@@ -724,9 +725,10 @@ internal static partial class Module1
     [SecuritySafeCritical]
     internal unsafe static void FailAppDomainInit(LanguageSupport* i)
     {
-        // The message is stored first so the failure raised from arh carries this text.
+        // The message is stored first so the failure raised from InitializeDefaultDomain carries
+        // this text.
         SetModuleFailureMessage((FailureMessageHandleRecord*)i, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        arh();
+        InitializeDefaultDomain();
     }
 
     [DebuggerStepThrough]
@@ -742,7 +744,7 @@ internal static partial class Module1
     internal static void RunAppExitCallback()
     {
         // Runs the app-domain exit list. OnAppDomainUnload and FinishThreadDetach both call it
-        // before checking whether ary must run.
+        // before checking whether UninitializeDefaultDomain must run.
         _app_exit_callback();
     }
 
@@ -750,19 +752,19 @@ internal static partial class Module1
     internal unsafe static int RunExitCallbackAndCleanup(void* cookie)
     {
         // The order matters. The exit callback runs first, then the flags are cleared. _cexit runs
-        // only when zu is set, and afterwards the native start-up state goes back to
-        // not-initialized so a later start-up can begin again. The cookie is ignored and 0 is
+        // only when NativeRuntimeStarted is set, and afterwards the native start-up state goes back
+        // to not-initialized so a later start-up can begin again. The cookie is ignored and 0 is
         // always returned.
         _exit_callback();
-        zr = false;
-        if (zu)
+        DefaultDomainShutdownDone = false;
+        if (NativeRuntimeStarted)
         {
             _cexit();
             __scrt_current_native_startup_state = __scrt_native_startup_state.__scrt_native_startup_not_initialized;
-            zu = false;
+            NativeRuntimeStarted = false;
         }
 
-        zx = false;
+        OtherDomainShutdownDone = false;
         return 0;
     }
 
@@ -777,13 +779,13 @@ internal static partial class Module1
         if (ManagedStartupDepth != 0 && Interlocked.Exchange(ref UnloadStarted, 1) == 0)
         {
             // The decrement is read before the exit callback runs, so only the caller that takes
-            // zs to zero goes on to ary afterwards. Every other caller just runs its own exit
-            // callback.
-            var flag = Interlocked.Decrement(ref zs) == 0;
+            // ActiveStartupCount to zero goes on to UninitializeDefaultDomain afterwards. Every
+            // other caller just runs its own exit callback.
+            var flag = Interlocked.Decrement(ref ActiveStartupCount) == 0;
             RunAppExitCallback();
             if (flag)
             {
-                ary();
+                UninitializeDefaultDomain();
             }
         }
     }
@@ -797,11 +799,11 @@ internal static partial class Module1
         // so neither exception is lost.
         try
         {
-            var flag = Interlocked.Decrement(ref zs) == 0;
+            var flag = Interlocked.Decrement(ref ActiveStartupCount) == 0;
             RunAppExitCallback();
             if (flag)
             {
-                ary();
+                UninitializeDefaultDomain();
             }
         }
         catch (Exception ex)
@@ -848,20 +850,21 @@ internal static partial class Module1
             }
             finally
             {
-                Interlocked.Increment(ref zs);
+                Interlocked.Increment(ref ActiveStartupCount);
                 flag = true;
             }
 
-            // arv runs only after zs is counted. If it throws, the catch undoes the count first,
-            // then rethrows as a ModuleLoadException that carries the stored message.
-            arv(i);
+            // RunStartupSteps runs only after ActiveStartupCount is counted. If it throws, the
+            // catch undoes the count first, then rethrows as a ModuleLoadException that carries the
+            // stored message.
+            RunStartupSteps(i);
         }
         catch (Exception ex)
         {
             if (flag)
             {
                 // The counter is rolled back only if it was incremented. An exception raised
-                // before the finally ran leaves zs untouched.
+                // before the finally ran leaves ActiveStartupCount untouched.
                 FinishThreadDetach(i, ex);
             }
 
@@ -928,10 +931,10 @@ internal static partial class Module1
     [SecurityCritical]
     internal unsafe static void SetManagedState(object value)
     {
-        // The stored handle is cleared before ask receives the new value, so the old handle is
-        // never read again.
+        // The stored handle is cleared before StoreManagedState receives the new value, so the old
+        // handle is never read again.
         ManagedStateHandle = null;
-        ask(value);
+        StoreManagedState(value);
     }
 
     [DllImport("SlateCore", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
@@ -944,8 +947,9 @@ internal static partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasManagedState()
     {
-        // The state exists exactly when asl() returns non-null. Both lock helpers depend on this.
-        if (asl() == null)
+        // The state exists exactly when ReadManagedState() returns non-null. Both lock helpers
+        // depend on this.
+        if (ReadManagedState() == null)
         {
             return false;
         }
@@ -973,11 +977,11 @@ internal static partial class Module1
     internal static void DecrementInitNesting()
     {
         // The count must go back to zero exactly when every increment has been matched. Only then
-        // does asm run. An unmatched decrement would call asm too early.
+        // does FreeManagedState run. An unmatched decrement would call FreeManagedState too early.
         InitNestingCount--;
         if (InitNestingCount == 0)
         {
-            asm();
+            FreeManagedState();
         }
     }
 
@@ -985,18 +989,18 @@ internal static partial class Module1
     [DebuggerStepThrough]
     internal static void EnterManagedLock()
     {
-        // Locks on the object returned by asl(). This throws if no state exists yet, so use
-        // TryEnterManagedLock when that is possible.
-        Monitor.Enter(asl());
+        // Locks on the object returned by ReadManagedState(). This throws if no state exists yet,
+        // so use TryEnterManagedLock when that is possible.
+        Monitor.Enter(ReadManagedState());
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static void ExitManagedLock()
     {
-        // Must run on the thread that entered, with the same asl() object. Otherwise Monitor.Exit
-        // throws SynchronizationLockException.
-        Monitor.Exit(asl());
+        // Must run on the thread that entered, with the same ReadManagedState() object. Otherwise
+        // Monitor.Exit throws SynchronizationLockException.
+        Monitor.Exit(ReadManagedState());
     }
 
     [DebuggerStepThrough]
@@ -1065,9 +1069,9 @@ internal static partial class Module1
             // 256 bytes holds 32 eight-byte function pointers, which is why the size is set to 32.
             // The start pointer is stored encoded with EncodePointer, so readers must decode it
             // before use. End equal to begin means the list is empty.
-            aaj = (delegate*<void>*)EncodePointer(iNTPtr.ToPointer());
-            aan = aaj;
-            aak = 32uL;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(iNTPtr.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32uL;
             result = 1;
         }
 

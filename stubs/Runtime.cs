@@ -99,58 +99,60 @@ internal static partial class Module1
     internal static uint __scrt_native_dllmain_reason;
 
     /// <summary>
-    /// The exit list run by _exit_callback: begin and end are stored encoded, aak is its capacity
-    /// in slots. _initatexit_m sets it up; until then it is absent (aak is 0).
+    /// The exit list run by _exit_callback: begin and end are stored encoded, __exit_list_size is
+    /// its capacity in slots. _initatexit_m sets it up; until then it is absent (__exit_list_size
+    /// is 0).
     /// </summary>
     [FixedAddressValueType]
-    internal static unsafe delegate*<void>* aaj, aan;
+    internal static unsafe delegate*<void>* __onexitbegin_m, __onexitend_m;
 
     [FixedAddressValueType]
-    internal static ulong aak;
-
-    /// <summary>
-    /// zp: start-up complete. zr and zx: a shut-down recorded, for the default and for another
-    /// domain, which ShouldRunManagedShutdown does not run again; RunExitCallbackAndCleanup clears
-    /// them. zu: the native C runtime was started here, so _cexit must run.
-    /// </summary>
-    [FixedAddressValueType]
-    internal static bool zp, zr, zx, zu;
+    internal static ulong __exit_list_size;
 
     /// <summary>
-    /// Start-ups not yet shut down; the last one to go runs ary.
+    /// The shut-down flags, for the default and for another domain: a shut-down recorded, which
+    /// ShouldRunManagedShutdown does not run again; RunExitCallbackAndCleanup clears them.
+    /// NativeRuntimeStarted: the native C runtime was started here, so _cexit must run.
     /// </summary>
     [FixedAddressValueType]
-    internal static int zs;
+    internal static bool StartupComplete, DefaultDomainShutdownDone, OtherDomainShutdownDone,
+        NativeRuntimeStarted;
+
+    /// <summary>
+    /// Start-ups not yet shut down; the last one to go runs UninitializeDefaultDomain.
+    /// </summary>
+    [FixedAddressValueType]
+    internal static int ActiveStartupCount;
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool ard()
+    internal static bool IsDefaultDomain()
     {
         return AppDomain.CurrentDomain.IsDefaultAppDomain();
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool are()
+    internal static bool IsNonDefaultDomain()
     {
         return !AppDomain.CurrentDomain.IsDefaultAppDomain();
     }
 
     /// <summary>
     /// Start-up work that belongs to the default domain: the keep-alive callback, then the managed
-    /// state that ary releases again.
+    /// state that UninitializeDefaultDomain releases again.
     /// </summary>
-    internal unsafe static void arh()
+    internal unsafe static void InitializeDefaultDomain()
     {
         KeepManagedAlive(null);
         EnsureManagedState();
     }
 
     /// <summary>
-    /// The start-up steps, run by AttachThreadToManaged after the start-up is counted in zs. Each
-    /// step stores its own failure message first.
+    /// The start-up steps, run by AttachThreadToManaged after the start-up is counted in
+    /// ActiveStartupCount. Each step stores its own failure message first.
     /// </summary>
-    internal unsafe static void arv(LanguageSupport* i)
+    internal unsafe static void RunStartupSteps(LanguageSupport* i)
     {
-        ResetGuidGp();
+        ResetGpGuid();
         ResetLjGuid();
         ResetOwGuid();
         ResetSaGuid();
@@ -166,21 +168,21 @@ internal static partial class Module1
         ResetDllMainProgress();
         ResetThreadDetachProgress();
         ResetProcessAttachProgress();
-        if (ard())
+        if (IsDefaultDomain())
         {
             FailAppDomainInit(i);
         }
 
         Interlocked.Increment(ref ManagedStartupDepth);
         FailUnloadRegistration(i);
-        zp = true;
+        StartupComplete = true;
     }
 
     /// <summary>
     /// Shut-down work of the default domain, run once the last start-up is gone: the exit list and
-    /// its cleanup, then the managed state that arh made.
+    /// its cleanup, then the managed state that InitializeDefaultDomain made.
     /// </summary>
-    internal unsafe static void ary()
+    internal unsafe static void UninitializeDefaultDomain()
     {
         RunExitCallbackAndCleanup(null);
         if (HasManagedState())
@@ -189,29 +191,29 @@ internal static partial class Module1
         }
     }
 
-    internal unsafe static void ask(object value)
+    internal unsafe static void StoreManagedState(object value)
     {
         ManagedStateHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
     }
 
-    internal unsafe static object asl()
+    internal unsafe static object ReadManagedState()
     {
         return ManagedStateHandle == null ? null : GCHandle.FromIntPtr(new IntPtr(ManagedStateHandle)).Target;
     }
 
-    internal unsafe static void asm()
+    internal unsafe static void FreeManagedState()
     {
         GCHandle.FromIntPtr(new IntPtr(ManagedStateHandle)).Free();
         ManagedStateHandle = null;
     }
 
     /// <summary>
-    /// Runs the module's exit list. aak is set together with the list, so a list that was never
-    /// set up is not read.
+    /// Runs the module's exit list. __exit_list_size is set together with the list, so a list that
+    /// was never set up is not read.
     /// </summary>
     internal static void _exit_callback()
     {
-        if (aak != 0)
+        if (__exit_list_size != 0)
         {
             RunModuleExitList();
         }
@@ -230,9 +232,9 @@ internal static partial class Module1
     [MethodImpl(MethodImplOptions.NoInlining)]
     private unsafe static void RunModuleExitList()
     {
-        RunExitList(aaj, aan);
-        aaj = aan = null;
-        aak = 0;
+        RunExitList(__onexitbegin_m, __onexitend_m);
+        __onexitbegin_m = __onexitend_m = null;
+        __exit_list_size = 0;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -262,7 +264,7 @@ internal static partial class Module1
     /// Tears down what a drag-and-drop event holds beyond its base Event: it drops its reference
     /// to the dragged data, which it does not own.
     /// </summary>
-    internal unsafe static void afk(Slate.DragDropEvent* evt)
+    internal unsafe static void DestroyDragDropEvent(Slate.DragDropEvent* evt)
     {
         evt->mimeData = null;
     }

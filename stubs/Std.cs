@@ -309,7 +309,7 @@ internal static partial class Module1
     /// Allocates a block of 4096 bytes or more. The allocators pass ulong.MaxValue for an element
     /// count whose byte size would overflow, and that request throws.
     /// </summary>
-    internal unsafe static void* acl(ulong size)
+    internal unsafe static void* AllocateLargeBlock(ulong size)
     {
         if (size == ulong.MaxValue)
         {
@@ -322,7 +322,7 @@ internal static partial class Module1
     /// <summary>
     /// Destroys the elements in [first, last); a destroyed u holds zeroes.
     /// </summary>
-    internal unsafe static void acg(u* first, u* last, az* allocator)
+    internal unsafe static void DestroyUnitRange(u* first, u* last, az* allocator)
     {
         for (var p = first; p < last; p++)
         {
@@ -333,7 +333,7 @@ internal static partial class Module1
     /// <summary>
     /// Releases the storage between an array's first and end pointers and empties the array.
     /// </summary>
-    internal unsafe static void agz(dp* i)
+    internal unsafe static void ReleaseArrayStorage(dp* i)
     {
         var ends = (byte**)i;
         if (ends[0] != null)
@@ -343,28 +343,28 @@ internal static partial class Module1
         }
     }
 
-    internal unsafe static void ahh(z* i)
+    internal unsafe static void ReleaseUnitArray(z* i)
     {
         // The elements are destroyed before their storage goes back.
-        acg(((u**)i)[0], ((u**)i)[1], (az*)i);
-        agz((dp*)i);
+        DestroyUnitRange(((u**)i)[0], ((u**)i)[1], (az*)i);
+        ReleaseArrayStorage((dp*)i);
     }
 
-    internal unsafe static void ahk(an* i)
+    internal unsafe static void ReleaseModelArray(an* i)
     {
-        agz((dp*)i);
+        ReleaseArrayStorage((dp*)i);
     }
 
-    internal unsafe static void aqo(fg* i)
+    internal unsafe static void ReleaseFgArray(fg* i)
     {
-        agz((dp*)i);
+        ReleaseArrayStorage((dp*)i);
     }
 
     /// <summary>
     /// Moves the pointers in [first, last) to dest, which may overlap them, and returns the end of
     /// the moved range.
     /// </summary>
-    internal unsafe static Slate.IModel** ajb(Slate.IModel** first, Slate.IModel** last, Slate.IModel** dest, bd* allocator)
+    internal unsafe static Slate.IModel** MoveModelPointers(Slate.IModel** first, Slate.IModel** last, Slate.IModel** dest, bd* allocator)
     {
         memmove(dest, first, (ulong)((byte*)last - (byte*)first));
         return dest + (last - first);

@@ -51,11 +51,11 @@ namespace SlateSdk.Tests
         {
             Module1.OnAppDomainUnload(null, EventArgs.Empty);
             Assert.Equal(1, Module1.UnloadStarted);
-            Assert.Equal(0, Module1.zs);
+            Assert.Equal(0, Module1.ActiveStartupCount);
             Assert.False(Module1.HasManagedState());
 
             Module1.OnAppDomainUnload(null, EventArgs.Empty);
-            Assert.Equal(0, Module1.zs);
+            Assert.Equal(0, Module1.ActiveStartupCount);
         }
 
         [Fact]
