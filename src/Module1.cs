@@ -1,4 +1,4 @@
-using b;
+using CrtImplementationDetails;
 using std;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

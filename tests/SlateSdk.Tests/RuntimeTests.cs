@@ -42,7 +42,7 @@ namespace SlateSdk.Tests
         {
             Assert.True(Module1.IsStartupComplete());
             Assert.Equal(1, Module1.ManagedStartupDepth);
-            var handlers = b.ModuleUninitializer._ModuleUninitializer.Cast<EventHandler>();
+            var handlers = CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.Cast<EventHandler>();
             Assert.Contains(handlers, h => h.Method.Name == nameof(Module1.OnAppDomainUnload));
         }
 
@@ -61,14 +61,14 @@ namespace SlateSdk.Tests
         [Fact]
         public void NestedLoadExceptionKeepsBothThroughSerialization()
         {
-            var thrown = Assert.Throws<b.ModuleLoadExceptionHandlerException>(
+            var thrown = Assert.Throws<CrtImplementationDetails.ModuleLoadExceptionHandlerException>(
                 () => Module1.ThrowNestedLoadException(new InvalidOperationException("primary"), new ArgumentException("nested")));
             var formatter = new BinaryFormatter();
             var stream = new MemoryStream();
             formatter.Serialize(stream, thrown);
             stream.Position = 0;
 
-            var copy = (b.ModuleLoadExceptionHandlerException)formatter.Deserialize(stream);
+            var copy = (CrtImplementationDetails.ModuleLoadExceptionHandlerException)formatter.Deserialize(stream);
 
             Assert.Equal("nested", copy.NestedException.Message);
             Assert.Contains("primary", copy.ToString());

@@ -9,7 +9,7 @@ using System.Collections;
 using System.Threading;
 using System.Reflection.Emit;
 
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Reports problems encountered while executing the module initializer method.
