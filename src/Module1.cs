@@ -104,8 +104,8 @@ internal static partial class Module1
         // AllocSchematicNodeHandle. Replacing Target re-points the same handle without allocating a
         // new one. If the slot is 0 because the handle was already freed, the conversion throws
         // InvalidOperationException.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        gCHandle.Target = t;
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        handle.Target = t;
         return i;
     }
 
@@ -115,8 +115,8 @@ internal static partial class Module1
     {
         // The slot must hold a live handle from AllocControllerHandle. A slot already zeroed by
         // FreeControllerHandle makes the conversion throw.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        gCHandle.Target = t;
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        handle.Target = t;
         return i;
     }
 
@@ -129,11 +129,11 @@ internal static partial class Module1
     }
 
     /// <summary>
-    /// Constant element ceiling, equal to long.MaxValue, reported for v.
+    /// Constant element ceiling reported for v.
     /// </summary>
     internal unsafe static ulong MaxAllocCountV(v* i)
     {
-        return 9223372036854775807uL;
+        return long.MaxValue;
     }
 
     internal unsafe static u* AllocateUnitArray(az* i, ulong _Count)
@@ -156,9 +156,8 @@ internal static partial class Module1
 
     internal unsafe static void FreeNodeAw(aw* _Al, au* _Ptr)
     {
-        var ptr = _Ptr;
         // 48 must match the element size used by AllocateNodeArray.
-        delete(ptr, 48uL);
+        delete(_Ptr, 48uL);
     }
 
     internal unsafe static au* AllocateNodeArray(aw* i, ulong _Count)
@@ -207,7 +206,7 @@ internal static partial class Module1
             {
                 // Only the unconstructed block is freed. No destructor runs, because the object
                 // never finished building.
-                delete((void*)ptr, 384uL);
+                delete(ptr, 384uL);
             }
         }
 
@@ -269,8 +268,8 @@ internal static partial class Module1
     {
         // After Free, the slot is zeroed. Freeing again, or reading through the slot, then throws
         // on the zero conversion instead of touching a stale handle.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        gCHandle.Free();
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        handle.Free();
         *(long*)i = 0L;
     }
 
@@ -291,8 +290,8 @@ internal static partial class Module1
     internal unsafe static void FreeControllerHandle(ControllerHandleRecord* i)
     {
         // Same free-then-zero rule as FreeMenuItemsHandle, applied to the controller record.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        gCHandle.Free();
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        handle.Free();
         *(long*)i = 0L;
     }
 
@@ -332,8 +331,8 @@ internal static partial class Module1
     {
         // Returns null if no controller was set yet. A target of another type throws
         // InvalidCastException.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        return (Autodesk.Max.SlateSdk.Controller)gCHandle.Target;
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        return (Autodesk.Max.SlateSdk.Controller)handle.Target;
     }
 
     internal unsafe static void ReleaseEbStorage(eb* i)
@@ -416,9 +415,8 @@ internal static partial class Module1
 
     internal unsafe static void FreeEiBlock(ei* _Al, dv* _Ptr)
     {
-        var ptr = _Ptr;
         // 40 must match the element size used by AllocateDvBlock.
-        delete(ptr, 40uL);
+        delete(_Ptr, 40uL);
     }
 
     internal unsafe static Autodesk.Max.SlateSdk.Native.SearchItemModel* AllocateSearchItemModels(ee* i, ulong _Count)
@@ -469,8 +467,8 @@ internal static partial class Module1
     {
         // Frees the schematic-node handle and zeroes the slot, so later access fails loudly
         // instead of reading a stale handle.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        gCHandle.Free();
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        handle.Free();
         *(long*)i = 0L;
     }
 
@@ -494,16 +492,16 @@ internal static partial class Module1
     {
         // The stored object must implement IEnumerable<MenuItem>, or the cast throws. An unset
         // handle yields null.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        return (IEnumerable<Autodesk.Max.SlateSdk.MenuItem>)gCHandle.Target;
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        return (IEnumerable<Autodesk.Max.SlateSdk.MenuItem>)handle.Target;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     internal unsafe static MenuItemsHandleRecord* SetMenuItems(MenuItemsHandleRecord* i, IEnumerable<Autodesk.Max.SlateSdk.MenuItem> t)
     {
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        gCHandle.Target = t;
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        handle.Target = t;
         return i;
     }
 
@@ -511,8 +509,8 @@ internal static partial class Module1
     internal unsafe static Autodesk.Max.SlateSdk.SchematicNode GetSchematicNode(SchematicNodeHandleRecord* i)
     {
         // Returns null before SetSchematicNodeHandle has run.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        return (Autodesk.Max.SlateSdk.SchematicNode)gCHandle.Target;
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        return (Autodesk.Max.SlateSdk.SchematicNode)handle.Target;
     }
 
     internal static void ResetToGuid()
@@ -550,8 +548,8 @@ internal static partial class Module1
     internal unsafe static void FreeValueNodeHandle(ValueNodeHandleRecord* i)
     {
         // Frees the value-node handle and zeroes the slot.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        gCHandle.Free();
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        handle.Free();
         *(long*)i = 0L;
     }
 
@@ -570,8 +568,8 @@ internal static partial class Module1
     {
         // Returns null before SetValueNodeHandle has run, and throws InvalidCastException for a
         // target of another type.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        return (Autodesk.Max.SlateSdk.ValueNode)gCHandle.Target;
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        return (Autodesk.Max.SlateSdk.ValueNode)handle.Target;
     }
 
     internal static void ResetXqGuid()
@@ -603,8 +601,8 @@ internal static partial class Module1
     [DebuggerStepThrough]
     internal unsafe static ValueNodeHandleRecord* SetValueNodeHandle(ValueNodeHandleRecord* i, Autodesk.Max.SlateSdk.ValueNode t)
     {
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        gCHandle.Target = t;
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        handle.Target = t;
         return i;
     }
 
@@ -876,8 +874,8 @@ internal static partial class Module1
     internal unsafe static string GetModuleFailureMessage(FailureMessageHandleRecord* i)
     {
         // The target must be a string set by SetModuleFailureMessage. An unset handle yields null.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        return (string)gCHandle.Target;
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        return (string)handle.Target;
     }
 
     [SecurityCritical]
@@ -886,8 +884,8 @@ internal static partial class Module1
     {
         // Overwrites any earlier message. Only the last message set before a failure gets
         // reported.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        gCHandle.Target = t;
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        handle.Target = t;
         return i;
     }
 
@@ -897,8 +895,8 @@ internal static partial class Module1
     {
         // Releases the handle behind the failure message. After this, GetModuleFailureMessage on
         // the same record throws.
-        var gCHandle = (GCHandle)new IntPtr(*(long*)i);
-        gCHandle.Free();
+        var handle = (GCHandle)new IntPtr(*(long*)i);
+        handle.Free();
         *(long*)i = 0L;
     }
 
@@ -1059,17 +1057,16 @@ internal static partial class Module1
     [SecurityCritical]
     internal unsafe static int _initatexit_m()
     {
-        var b = true;
         var result = 0;
         // Returns 1 only when the managed state could be created. Otherwise the list stays unset
         // and 0 is returned.
-        if (EnsureManagedState() == b)
+        if (EnsureManagedState())
         {
-            var iNTPtr = Marshal.AllocHGlobal(256);
+            var block = Marshal.AllocHGlobal(256);
             // 256 bytes holds 32 eight-byte function pointers, which is why the size is set to 32.
             // The start pointer is stored encoded with EncodePointer, so readers must decode it
             // before use. End equal to begin means the list is empty.
-            __onexitbegin_m = (delegate*<void>*)EncodePointer(iNTPtr.ToPointer());
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(block.ToPointer());
             __onexitend_m = __onexitbegin_m;
             __exit_list_size = 32uL;
             result = 1;
@@ -1082,15 +1079,14 @@ internal static partial class Module1
     [DebuggerStepThrough]
     internal unsafe static int _initatexit_app_domain()
     {
-        var result = true;
         // Unlike _initatexit_m, this always returns 1, even when the state check fails and no list
         // is allocated. Callers cannot tell those two cases apart from the result.
-        if (EnsureManagedState() == result)
+        if (EnsureManagedState())
         {
-            var iNTPtr = Marshal.AllocHGlobal(256);
+            var block = Marshal.AllocHGlobal(256);
             // Same layout as the other exit list: 256 bytes, 32 slots, the start stored encoded,
             // and end starting equal to begin.
-            __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(iNTPtr.ToPointer());
+            __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(block.ToPointer());
             __onexitend_app_domain = __onexitbegin_app_domain;
             __exit_list_size_app_domain = 32uL;
         }

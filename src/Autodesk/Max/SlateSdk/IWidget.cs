@@ -20,9 +20,9 @@ namespace Autodesk.Max.SlateSdk
         /// Native release runs only on explicit disposal; with no finalizer, an undisposed widget
         /// is never released.
         /// </summary>
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 ReleaseWidget();
             }

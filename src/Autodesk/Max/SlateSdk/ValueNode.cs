@@ -35,7 +35,7 @@ namespace Autodesk.Max.SlateSdk
         /// </summary>
         public static unsafe ValueNode GetOrAddValueWrapper(Native.ValueNode* model)
         {
-            var wrapper = (object)null;
+            object wrapper;
 
             var modelKey = (IntPtr)model;
 
@@ -154,7 +154,7 @@ namespace Autodesk.Max.SlateSdk
         public bool InvokeHasHiddenConnection()
         {
             var d = HasHiddenConnection;
-            return d != null ? d(this) : (bool)default(bool);
+            return d != null ? d(this) : false;
         }
 
         /// <nodoc/>
