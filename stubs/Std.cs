@@ -1,5 +1,5 @@
 // Stand-in for the C++ library types (namespace std) compiled into the module: fixed-size blocks
-// that hold native data by value, written from how Module1 uses them.
+// that hold native data by value.
 using System;
 using std;
 using System.Runtime.CompilerServices;

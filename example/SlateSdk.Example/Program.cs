@@ -6,7 +6,7 @@ namespace SlateSdk.Example
 {
     /// <summary>
     /// Plays the host's part: asks the class descriptor for a controller, puts nodes in its view
-    /// and runs each of the library's jobs once, printing what comes back.
+    /// and uses each part of the library once, printing what comes back.
     /// </summary>
     internal static unsafe class Program
     {
