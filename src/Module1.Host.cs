@@ -16,7 +16,7 @@ internal static partial class Module1
         var i = AsLanguageSupportPointer(&languageSupport);
         try
         {
-            AttachThreadToManaged(i);
+            InitializeModule(i);
         }
         finally
         {

@@ -721,17 +721,17 @@ internal static partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal unsafe static void FailAppDomainInit(LanguageSupport* i)
+    internal unsafe static void InitializeDefaultAppDomain(LanguageSupport* i)
     {
-        // The message is stored first so the failure raised from InitializeDefaultDomain carries
+        // The message is stored first so the failure raised from SetUpDefaultDomain carries
         // this text.
         SetModuleFailureMessage((FailureMessageHandleRecord*)i, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        InitializeDefaultDomain();
+        SetUpDefaultDomain();
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal unsafe static void FailUnloadRegistration(LanguageSupport* i)
+    internal unsafe static void RegisterForUnloadEvents(LanguageSupport* i)
     {
         // The message is stored before registering, so a failure during registration reports it.
         SetModuleFailureMessage((FailureMessageHandleRecord*)i, "The C++ module failed to load during registration for the unload events.\n");
@@ -741,8 +741,8 @@ internal static partial class Module1
     [SecurityCritical]
     internal static void RunAppExitCallback()
     {
-        // Runs the app-domain exit list. OnAppDomainUnload and FinishThreadDetach both call it
-        // before checking whether UninitializeDefaultDomain must run.
+        // Runs the app-domain exit list. OnAppDomainUnload and RollBackStartup both call it
+        // before checking whether TearDownDefaultDomain must run.
         _app_exit_callback();
     }
 
@@ -777,13 +777,13 @@ internal static partial class Module1
         if (ManagedStartupDepth != 0 && Interlocked.Exchange(ref UnloadStarted, 1) == 0)
         {
             // The decrement is read before the exit callback runs, so only the caller that takes
-            // ActiveStartupCount to zero goes on to UninitializeDefaultDomain afterwards. Every
+            // ActiveStartupCount to zero goes on to TearDownDefaultDomain afterwards. Every
             // other caller just runs its own exit callback.
             var flag = Interlocked.Decrement(ref ActiveStartupCount) == 0;
             RunAppExitCallback();
             if (flag)
             {
-                UninitializeDefaultDomain();
+                TearDownDefaultDomain();
             }
         }
     }
@@ -791,7 +791,7 @@ internal static partial class Module1
     [SecurityCritical]
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal unsafe static void FinishThreadDetach(LanguageSupport* i, Exception innerException)
+    internal unsafe static void RollBackStartup(LanguageSupport* i, Exception innerException)
     {
         // Any exception thrown while rolling back is wrapped together with the original failure,
         // so neither exception is lost.
@@ -801,7 +801,7 @@ internal static partial class Module1
             RunAppExitCallback();
             if (flag)
             {
-                UninitializeDefaultDomain();
+                TearDownDefaultDomain();
             }
         }
         catch (Exception ex)
@@ -830,12 +830,12 @@ internal static partial class Module1
     [SecurityCritical]
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal unsafe static void AttachThreadToManaged(LanguageSupport* i)
+    internal unsafe static void InitializeModule(LanguageSupport* i)
     {
         var flag = false;
         // The counter is incremented inside the finally of a constrained region, so it cannot be
         // torn by a thread abort. The flag is set together with it and tells the catch whether the
-        // increment happened and must be undone through FinishThreadDetach.
+        // increment happened and must be undone through RollBackStartup.
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
@@ -863,7 +863,7 @@ internal static partial class Module1
             {
                 // The counter is rolled back only if it was incremented. An exception raised
                 // before the finally ran leaves ActiveStartupCount untouched.
-                FinishThreadDetach(i, ex);
+                RollBackStartup(i, ex);
             }
 
             ThrowModuleLoadException(GetModuleFailureMessage((FailureMessageHandleRecord*)i), ex);

@@ -1,6 +1,6 @@
 // Stand-in for the C++ runtime support that the compiler links into a mixed module: the records
-// that carry GCHandles for native code, and the module's start-up and shut-down state. Written from
-// Module1's callers and comments. Nothing here calls Windows on the start-up path.
+// that carry GCHandles for native code, and the module's start-up and shut-down state. Nothing
+// here calls Windows on the start-up path.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -119,7 +119,7 @@ internal static partial class Module1
         NativeRuntimeStarted;
 
     /// <summary>
-    /// Start-ups not yet shut down; the last one to go runs UninitializeDefaultDomain.
+    /// Start-ups not yet shut down; the last one to go runs TearDownDefaultDomain.
     /// </summary>
     [FixedAddressValueType]
     internal static int ActiveStartupCount;
@@ -138,16 +138,16 @@ internal static partial class Module1
 
     /// <summary>
     /// Start-up work that belongs to the default domain: the keep-alive callback, then the managed
-    /// state that UninitializeDefaultDomain releases again.
+    /// state that TearDownDefaultDomain releases again.
     /// </summary>
-    internal unsafe static void InitializeDefaultDomain()
+    internal unsafe static void SetUpDefaultDomain()
     {
         KeepManagedAlive(null);
         EnsureManagedState();
     }
 
     /// <summary>
-    /// The start-up steps, run by AttachThreadToManaged after the start-up is counted in
+    /// The start-up steps, run by InitializeModule after the start-up is counted in
     /// ActiveStartupCount. Each step stores its own failure message first.
     /// </summary>
     internal unsafe static void RunStartupSteps(LanguageSupport* i)
@@ -170,19 +170,19 @@ internal static partial class Module1
         ResetProcessAttachProgress();
         if (IsDefaultDomain())
         {
-            FailAppDomainInit(i);
+            InitializeDefaultAppDomain(i);
         }
 
         Interlocked.Increment(ref ManagedStartupDepth);
-        FailUnloadRegistration(i);
+        RegisterForUnloadEvents(i);
         StartupComplete = true;
     }
 
     /// <summary>
     /// Shut-down work of the default domain, run once the last start-up is gone: the exit list and
-    /// its cleanup, then the managed state that InitializeDefaultDomain made.
+    /// its cleanup, then the managed state that SetUpDefaultDomain made.
     /// </summary>
-    internal unsafe static void UninitializeDefaultDomain()
+    internal unsafe static void TearDownDefaultDomain()
     {
         RunExitCallbackAndCleanup(null);
         if (HasManagedState())
