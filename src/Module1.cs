@@ -149,7 +149,7 @@ internal static partial class Module1
         return (u*)ptr;
     }
 
-    internal unsafe static void CopyUnitRange(z* i, u* _First, u* _Last)
+    internal unsafe static void DestroyUnitArrayRange(z* i, u* _First, u* _Last)
     {
         DestroyUnitRange(_First, _Last, (az*)i);
     }
