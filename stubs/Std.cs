@@ -346,7 +346,7 @@ internal static partial class Module1
     internal unsafe static void ReleaseUnitArray(z* i)
     {
         // The elements are destroyed before their storage goes back.
-        DestroyUnitRange(((u**)i)[0], ((u**)i)[1], (az*)i);
+        DestroyUnitArrayRange(i, ((u**)i)[0], ((u**)i)[1]);
         ReleaseArrayStorage((dp*)i);
     }
 
